@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Audio;
 using SelbeRio.Data;
-using SelbeRio.Web;
 using System.Reflection;
 using System.Collections.Generic;
 using SelbeRio.Interface.UI;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using IxreTor.Json.Assets.Scripts.Json;
 using SelbeRio.Data;
 
 namespace SelbeRio.Interface

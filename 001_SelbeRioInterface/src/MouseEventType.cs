@@ -1,0 +1,11 @@
+namespace SelbeRio.Events
+{
+    /// <summary>
+    /// The mouse events a MouseEventSystem reports.
+    /// </summary>
+    public enum MouseEventType
+    {
+        Click,
+        Down
+    }
+}
