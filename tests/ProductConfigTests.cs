@@ -18,16 +18,17 @@ namespace SelbeRio.Tests
                 new CapitolList { elements = new List<InterfaceAction> { new InterfaceAction(), new InterfaceAction() } },
                 new CapitolList { elements = new List<InterfaceAction> { new InterfaceAction() } }
             };
-            int before = ActionList.Capitols.Count;
 
+            Host.WakeConfig("CONFIG", c => c.chapters = chapters);
+            // The scene is loaded again: its config wakes a second time.
             ProductConfig config = Host.WakeConfig("CONFIG", c => c.chapters = chapters);
 
             Assert.Same(config, ProductConfig.getInstance());
-            Assert.Equal(before + 2, ActionList.Capitols.Count);
+            Assert.Equal(2, ActionList.Capitols.Count);
             for (int i = 0; i < 2; i++)
             {
-                Assert.Equal(chapters[i].elements, ActionList.Capitols[before + i]);
-                Assert.NotSame(chapters[i].elements, ActionList.Capitols[before + i]);
+                Assert.Equal(chapters[i].elements, ActionList.Capitols[i]);
+                Assert.NotSame(chapters[i].elements, ActionList.Capitols[i]);
             }
         }
 

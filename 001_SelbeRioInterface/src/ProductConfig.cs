@@ -176,6 +176,13 @@ namespace SelbeRio.Interface
             // getInstance returns null until one has woken.
             DontDestroyOnLoad(gameObject);
 
+            // The config that woke before (or this one, waking again) stops applying the volumes:
+            // only the instance does.
+            if (instance != null)
+            {
+                SoundManager.OnSoundManagerCreated -= instance.SoundManagerCreated;
+            }
+
             instance = this;
 
 
@@ -214,8 +221,9 @@ namespace SelbeRio.Interface
                 Debug.LogWarning("The following are/is UNDEFINED: " + string.Join(",", undefinedConfigs.ToArray()));
             }
 
-            // initialize playlist only if correctly defined
-            if (CAPITOL_SECTION_DEFILED)
+            // initialize playlist only if correctly defined, and only once: a config that wakes
+            // again, as when its scene is loaded again, finds the playlist built
+            if (CAPITOL_SECTION_DEFILED && InterfacePlayList.ActionList.Capitols.Count == 0)
             {
                 // Adds one capitol per chapter in list order. Each gets a new list of the
                 // chapter's elements rather than the chapter's own list instance.

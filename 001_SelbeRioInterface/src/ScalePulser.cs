@@ -33,6 +33,7 @@ namespace SelbeRio.Interface
         /// <param name="duration">The duration of a full cycle, each half lasts half of it</param>
         public void startPulsating(Vector3 scaleAmount, float duration)
         {
+            endPulsating();
             isShaking = true; 
             StartCoroutine(doScale(scaleAmount, duration));
         }
@@ -42,6 +43,7 @@ namespace SelbeRio.Interface
         /// </summary>
         public void startPulsating()
         {
+            endPulsating();
             isShaking = true;
             StartCoroutine(doScale(defaultScaleAmount, defaultDuration));
         }
@@ -71,8 +73,9 @@ namespace SelbeRio.Interface
             if (isShaking)
             {
                 // Kill(false) stops the tween where it is without jumping to its end. The scale is
-                // reset below, and the coroutine exits at its next loop check.
+                // reset below, and the coroutine is stopped at once.
                 pulsating.Kill(false);
+                StopAllCoroutines();
                 isShaking = false;
             }
 

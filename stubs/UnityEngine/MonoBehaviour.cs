@@ -24,6 +24,11 @@ namespace UnityEngine
             Resume(routine);
         }
 
+        public void StopAllCoroutines()
+        {
+            routines.Clear();
+        }
+
         internal void ResumeCoroutines()
         {
             List<(IEnumerator routine, float resumeAt)> due = routines.FindAll(entry => Time.time >= entry.resumeAt);
