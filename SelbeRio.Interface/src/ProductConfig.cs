@@ -202,15 +202,15 @@ namespace SelbeRio.Interface
             }
 
             // A null or empty chapter list is reported as unset and the playlist is not built.
-            bool CAPITOL_SECTION_DEFILED = true;
+            bool CAPITOL_SECTION_DEFINED = true;
             if (chapters == null)
             {
-                CAPITOL_SECTION_DEFILED = false;
+                CAPITOL_SECTION_DEFINED = false;
                 undefinedConfigs.Add("chapters");
             }
             else if (chapters.Count == 0)
             {
-                CAPITOL_SECTION_DEFILED = false;
+                CAPITOL_SECTION_DEFINED = false;
                 undefinedConfigs.Add("chapters");
             }
 
@@ -223,7 +223,7 @@ namespace SelbeRio.Interface
 
             // initialize playlist only if correctly defined, and only once: a config that wakes
             // again, as when its scene is loaded again, finds the playlist built
-            if (CAPITOL_SECTION_DEFILED && InterfacePlayList.ActionList.Capitols.Count == 0)
+            if (CAPITOL_SECTION_DEFINED && InterfacePlayList.ActionList.Capitols.Count == 0)
             {
                 // Adds one capitol per chapter in list order. Each gets a new list of the
                 // chapter's elements rather than the chapter's own list instance.

@@ -15,7 +15,7 @@ namespace SelbeRio.Interface
 
         Vector3 oldScale;
 
-        bool isShaking;
+        bool isPulsating;
 
         Tween pulsating;
 
@@ -34,7 +34,7 @@ namespace SelbeRio.Interface
         public void startPulsating(Vector3 scaleAmount, float duration)
         {
             endPulsating();
-            isShaking = true; 
+            isPulsating = true; 
             StartCoroutine(doScale(scaleAmount, duration));
         }
 
@@ -44,7 +44,7 @@ namespace SelbeRio.Interface
         public void startPulsating()
         {
             endPulsating();
-            isShaking = true;
+            isPulsating = true;
             StartCoroutine(doScale(defaultScaleAmount, defaultDuration));
         }
 
@@ -55,7 +55,7 @@ namespace SelbeRio.Interface
         /// </summary>
         private IEnumerator doScale(Vector3 scaleAmount, float duration)
         {
-            while (isShaking)
+            while (isPulsating)
             {
                 pulsating = gameObject.transform.DOScale(oldScale + scaleAmount, duration/2f).SetEase(Ease.Linear);
                 yield return new WaitForSeconds(duration/2f);
@@ -70,13 +70,13 @@ namespace SelbeRio.Interface
         /// </summary>
         public void endPulsating()
         {
-            if (isShaking)
+            if (isPulsating)
             {
                 // Kill(false) stops the tween where it is without jumping to its end. The scale is
                 // reset below, and the coroutine is stopped at once.
                 pulsating.Kill(false);
                 StopAllCoroutines();
-                isShaking = false;
+                isPulsating = false;
             }
 
 
